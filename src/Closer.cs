@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+
+namespace DatePaster
+{
+    public class Closer : TransparentButton
+    {
+        public bool DisposeFormOnClose
+        {
+            get;
+            set;
+        }
+
+        public Closer()
+        {
+            DisposeFormOnClose = false;
+            Cursor = Cursors.Hand;
+            Click += Closer_Click;
+        }
+
+        private void Closer_Click(object sender, System.EventArgs e)
+        {
+            // Hides instead of closing, so the same form instance can be shown again.
+            FindForm().Hide();
+        }
+    }
+}
