@@ -1,4 +1,3 @@
-using HotkeyLib;
 using System;
 using System.Windows.Forms;
 

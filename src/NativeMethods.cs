@@ -1,0 +1,7 @@
+namespace DatePaster
+{
+    internal static class NativeMethods
+    {
+        public const int WM_PAINT = 0x000F;
+    }
+}
