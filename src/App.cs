@@ -80,6 +80,38 @@ namespace DatePaster
             ghk = new GlobalHotkey(3, hkf);
             // Must come after ghk is created, since it unregisters and registers through it.
             OnHotKeyChanged();
+
+            if (firstRun)
+            {
+                ShowHowToUse(0);
+                firstRun = false;
+                RegistryManager.SaveValue("firstRun", firstRun.ToString());
+                // Reminders count from the first start.
+                RegistryManager.SaveValue("lastLikeRemained", lastLikeRemained.ToString("o"));
+                RegistryManager.SaveValue("lastShareRemained", lastShareRemained.ToString("o"));
+                RegistryManager.SaveValue("lastBuyRemained", lastBuyRemained.ToString("o"));
+            }
+            else if (!Remind(alreadyLiked, ref lastLikeRemained, "lastLikeRemained", settingsForm.facebookLikeForm)
+                && !Remind(alreadyShared, ref lastShareRemained, "lastShareRemained", settingsForm.facebookShareForm))
+            {
+                Remind(alreadyBought, ref lastBuyRemained, "lastBuyRemained", settingsForm.licenseForm);
+            }
+        }
+
+        /// <summary>
+        /// Shows the prompt when the user has not done what it asks and was last reminded at least
+        /// 7 days ago; that reminder is then stored as the last one.
+        /// </summary>
+        private static bool Remind(bool already, ref DateTime lastRemained, string name, Form prompt)
+        {
+            if (already || DateTime.Now - lastRemained < TimeSpan.FromDays(7))
+            {
+                return false;
+            }
+            lastRemained = DateTime.Now;
+            RegistryManager.SaveValue(name, lastRemained.ToString("o"));
+            prompt.Show();
+            return true;
         }
 
         public static void OnHotKeyChanged()
@@ -87,6 +119,7 @@ namespace DatePaster
             ghk.Unregiser();
             // The first character of hotKey is used as the key code, so "D" gives 68.
             ghk.Register((int)hotKey[0]);
+            RegistryManager.SaveValue("hotKey", hotKey);
         }
 
         private static void slideshowTimer_Tick(object sender, EventArgs e)

@@ -305,6 +305,7 @@ namespace DatePaster {
 
         private void closer5_Click(object sender, EventArgs e) {
             App.alreadyShared = true;
+            RegistryManager.SaveValue("alreadyShared", App.alreadyShared.ToString());
             this.Hide();
             // Mode must be set before Show, because VisibleChanged picks the picture when the form
             // appears.

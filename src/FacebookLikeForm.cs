@@ -58,6 +58,7 @@ namespace DatePaster
             // Records the like, then hides instead of disposing so the form can be reused. Mode is
             // set before Show so it is in place when the thank-you window appears.
             App.alreadyLiked = true;
+            RegistryManager.SaveValue("alreadyLiked", App.alreadyLiked.ToString());
             this.Hide();
             App.ThankYouForm.mode = "like";
             App.ThankYouForm.Show();

@@ -31,6 +31,7 @@ namespace DatePaster
         void closer5_Click(object sender, EventArgs e)
         {
             App.alreadyBought = true;
+            RegistryManager.SaveValue("alreadyBought", App.alreadyBought.ToString());
             this.Hide();
             App.ThankYouForm.mode = "buy";
             App.ThankYouForm.Show();
