@@ -252,6 +252,7 @@ namespace DatePaster
                     registryKey.DeleteValue(RegistryManager.appName);
                 }
             }
+            registryKey.Close();
         }
 
         internal static void UpdateAutostartInRegistry()

@@ -19,8 +19,16 @@ namespace DatePaster
 
         private void Closer_Click(object sender, System.EventArgs e)
         {
-            // Hides instead of closing, so the same form instance can be shown again.
-            FindForm().Hide();
+            // Hides instead of closing, so the same form instance can be shown again, unless
+            // DisposeFormOnClose asks for the form to be closed and disposed.
+            if (DisposeFormOnClose)
+            {
+                FindForm().Close();
+            }
+            else
+            {
+                FindForm().Hide();
+            }
         }
     }
 }

@@ -76,7 +76,7 @@ namespace DatePaster
         private void transparentButton2_Click_1(object sender, EventArgs e)
         {
             // Hit area over the bottom-right button image at 467,344.
-            App.OpenSharePage();
+            App.OpenLikePage();
         }
 
         #region Windows Form Designer generated code
