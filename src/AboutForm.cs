@@ -41,7 +41,7 @@ namespace DatePaster
             InitializeComponent();
         }
 
-        private void FacebookShare_Load(object sender, EventArgs e)
+        private void AboutForm_Load(object sender, EventArgs e)
         {
         }
 
@@ -347,7 +347,7 @@ namespace DatePaster
             this.Name = "AboutForm";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Facebook Share";
-            this.Load += new EventHandler(this.FacebookShare_Load);
+            this.Load += new EventHandler(this.AboutForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.myPictureBox3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);

@@ -116,7 +116,7 @@ namespace DatePaster
 
         public static void OnHotKeyChanged()
         {
-            ghk.Unregiser();
+            ghk.Unregister();
             // The first character of hotKey is used as the key code, so "D" gives 68.
             ghk.Register((int)hotKey[0]);
             RegistryManager.SaveValue("hotKey", hotKey);

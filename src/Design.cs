@@ -37,7 +37,7 @@ namespace DatePaster {
 
         private MyPictureBox myPictureBox4;
 
-        private void FacebookShare_Load(object sender, EventArgs e) {
+        private void ThankYouForm_Load(object sender, EventArgs e) {
 
         }
 
@@ -240,7 +240,7 @@ namespace DatePaster {
             this.Name = "ThankYouForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Facebook Share";
-            this.Load += new System.EventHandler(this.FacebookShare_Load);
+            this.Load += new System.EventHandler(this.ThankYouForm_Load);
             this.VisibleChanged += new System.EventHandler(this.ThankYouForm_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.myPictureBox2)).EndInit();

@@ -37,7 +37,7 @@ namespace DatePaster
             InitializeComponent();
         }
 
-        private void FacebookShare_Load(object sender, EventArgs e)
+        private void FacebookLikeForm_Load(object sender, EventArgs e)
         {
           
         }
@@ -357,7 +357,7 @@ namespace DatePaster
             this.Name = "FacebookLikeForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Facebook Share";
-            this.Load += new System.EventHandler(this.FacebookShare_Load);
+            this.Load += new System.EventHandler(this.FacebookLikeForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.myPictureBox5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.myPictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.myPictureBox3)).EndInit();

@@ -42,7 +42,7 @@ namespace DatePaster {
             App.slideshowTimer.Start();
         }
 
-        private void HowToUseIt1_VisibleChanged(object sender, EventArgs e) {
+        private void HowToUseIt0_VisibleChanged(object sender, EventArgs e) {
             // Syncs with the shared flag; a changed value also fires CheckedChanged, restarting
             // the timer.
             this.checkBox1.Checked = App.howToUseSlideShow;
@@ -184,7 +184,7 @@ namespace DatePaster {
             this.Name = "HowToUseIt0";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "How To Use Date Writer";
-            this.VisibleChanged += new EventHandler(this.HowToUseIt1_VisibleChanged);
+            this.VisibleChanged += new EventHandler(this.HowToUseIt0_VisibleChanged);
             ((ISupportInitialize)this.pictureBox2).EndInit();
             ((ISupportInitialize)this.myPictureBox1).EndInit();
             base.ResumeLayout(false);

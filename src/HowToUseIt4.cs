@@ -22,12 +22,12 @@ namespace DatePaster
             App.PreviousHowToUse();
         }
 
-        private void HowToUseIt3_Shown(object sender, EventArgs e)
+        private void HowToUseIt4_Shown(object sender, EventArgs e)
         {
             App.howToUseSlideShow = false;
         }
 
-        private void HowToUseIt3_VisibleChanged(object sender, EventArgs e)
+        private void HowToUseIt4_VisibleChanged(object sender, EventArgs e)
         {
             // VisibleChanged fires on both show and hide, so this refresh runs each time.
             App.settingsForm.GetCurrentFormat();
@@ -262,8 +262,8 @@ namespace DatePaster
             Name = "HowToUseIt4";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "How To Use Date Writer";
-            Shown += new EventHandler(HowToUseIt3_Shown);
-            VisibleChanged += new EventHandler(HowToUseIt3_VisibleChanged);
+            Shown += new EventHandler(HowToUseIt4_Shown);
+            VisibleChanged += new EventHandler(HowToUseIt4_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(myPictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(myPictureBox6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(pictureBox2)).EndInit();

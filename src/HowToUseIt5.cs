@@ -31,7 +31,7 @@ namespace DatePaster {
             App.PreviousHowToUse();
         }
 
-        private void HowToUseIt3_Shown(object sender, EventArgs e) {
+        private void HowToUseIt5_Shown(object sender, EventArgs e) {
             // Shown fires only the first time the form is displayed, so autoplay is switched off
             // only then.
             App.howToUseSlideShow = false;
@@ -42,7 +42,7 @@ namespace DatePaster {
             App.settingsForm.notifyIcon1.ShowBalloonTip(0xbb8, "Date Writer", "Here is the icon.", ToolTipIcon.Info);
         }
 
-        private void HowToUseIt3_VisibleChanged(object sender, EventArgs e) {
+        private void HowToUseIt5_VisibleChanged(object sender, EventArgs e) {
             // Runs on hide as well as show; only the balloon needs Visible.
             App.settingsForm.GetCurrentFormat();
             this.checkBox1.Checked = App.howToUseSlideShow;
@@ -207,8 +207,8 @@ namespace DatePaster {
             this.Name = "HowToUseIt5";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "How To Use Date Writer";
-            this.Shown += new EventHandler(this.HowToUseIt3_Shown);
-            this.VisibleChanged += new EventHandler(this.HowToUseIt3_VisibleChanged);
+            this.Shown += new EventHandler(this.HowToUseIt5_Shown);
+            this.VisibleChanged += new EventHandler(this.HowToUseIt5_VisibleChanged);
             ((ISupportInitialize)this.myPictureBox6).EndInit();
             ((ISupportInitialize)this.pictureBox2).EndInit();
             ((ISupportInitialize)this.myPictureBox2).EndInit();

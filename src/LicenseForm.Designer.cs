@@ -290,7 +290,7 @@ namespace DatePaster
             this.Name = "LicenseForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Facebook Share";
-            this.Load += new System.EventHandler(this.FacebookShare_Load);
+            this.Load += new System.EventHandler(this.LicenseForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.myPictureBox4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.myPictureBox1)).EndInit();

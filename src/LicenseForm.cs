@@ -13,7 +13,7 @@ namespace DatePaster
             InitializeComponent();
         }
 
-        void FacebookShare_Load(object sender, EventArgs e)
+        void LicenseForm_Load(object sender, EventArgs e)
         {
 
         }

@@ -36,7 +36,7 @@ namespace DatePaster
         /// <summary>
         /// Types the text into the window that has focus.
         /// </summary>
-        public void WriteText1(string text)
+        public void WriteText(string text)
         {
             SendKeys.SendWait(text);
         }

@@ -15,7 +15,7 @@ namespace GlobalHotkeyExampleForm
             if (m.Msg == WM_HOTKEY)
             {
                 string currentDate = App.settingsForm.Format2CurrentDate(App.settingsForm.GetCurrentFormat());
-                App.settingsForm.WriteText1(currentDate);
+                App.settingsForm.WriteText(currentDate);
             }
 
             base.WndProc(ref m);

@@ -27,7 +27,7 @@ namespace Hotkeys
             return RegisterHotKey(hWnd, id, modifier, key);
         }
 
-        public bool Unregiser()
+        public bool Unregister()
         {
             return UnregisterHotKey(hWnd, id);
         }
