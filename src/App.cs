@@ -118,7 +118,7 @@ namespace DatePaster
         {
             ghk.Unregister();
             // The first character of hotKey is used as the key code, so "D" gives 68.
-            ghk.Register((int)hotKey[0]);
+            ghk.Register(hotKey[0]);
             RegistryManager.SaveValue("hotKey", hotKey);
         }
 

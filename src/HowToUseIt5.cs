@@ -38,15 +38,14 @@ namespace DatePaster {
         }
 
         public void ShowHereInfo() {
-            // 0xbb8 is a 3000 ms balloon timeout.
-            App.settingsForm.notifyIcon1.ShowBalloonTip(0xbb8, "Date Writer", "Here is the icon.", ToolTipIcon.Info);
+            App.settingsForm.notifyIcon1.ShowBalloonTip(3000, "Date Writer", "Here is the icon.", ToolTipIcon.Info);
         }
 
         private void HowToUseIt5_VisibleChanged(object sender, EventArgs e) {
             // Runs on hide as well as show; only the balloon needs Visible.
             App.settingsForm.GetCurrentFormat();
             this.checkBox1.Checked = App.howToUseSlideShow;
-            if (base.Visible) {
+            if (Visible) {
                 // The method is passed by name, so renaming ShowHereInfo requires changing this
                 // string.
                 Utils.Delay(this, "ShowHereInfo", 2f);
