@@ -34,7 +34,7 @@ namespace DatePaster
         public static bool alreadyBought;
         internal static string hotKey;
 
-        public static MainForm settingsForm = null;
+        public static MainForm mainForm = null;
         public static int howToUseStep = 0;
         public static bool howToUseSlideShow = true;
 
@@ -91,10 +91,10 @@ namespace DatePaster
                 RegistryManager.SaveValue("lastShareRemained", lastShareRemained.ToString("o"));
                 RegistryManager.SaveValue("lastBuyRemained", lastBuyRemained.ToString("o"));
             }
-            else if (!Remind(alreadyLiked, ref lastLikeRemained, "lastLikeRemained", settingsForm.facebookLikeForm)
-                && !Remind(alreadyShared, ref lastShareRemained, "lastShareRemained", settingsForm.facebookShareForm))
+            else if (!Remind(alreadyLiked, ref lastLikeRemained, "lastLikeRemained", mainForm.facebookLikeForm)
+                && !Remind(alreadyShared, ref lastShareRemained, "lastShareRemained", mainForm.facebookShareForm))
             {
-                Remind(alreadyBought, ref lastBuyRemained, "lastBuyRemained", settingsForm.licenseForm);
+                Remind(alreadyBought, ref lastBuyRemained, "lastBuyRemained", mainForm.licenseForm);
             }
         }
 

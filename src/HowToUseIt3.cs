@@ -19,8 +19,8 @@ namespace DatePaster
 
         private void HowToUseIt3_VisibleChanged(object sender, EventArgs e)
         {
-            String format = App.settingsForm.GetCurrentFormat();
-            textDate.Text = App.settingsForm.Format2CurrentDate(format);
+            String format = App.mainForm.GetCurrentFormat();
+            textDate.Text = App.mainForm.Format2CurrentDate(format);
             // Changing Checked here raises CheckedChanged, which also restarts the slideshow
             // timer.
             checkBox1.Checked = App.howToUseSlideShow;

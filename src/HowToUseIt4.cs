@@ -30,7 +30,7 @@ namespace DatePaster
         private void HowToUseIt4_VisibleChanged(object sender, EventArgs e)
         {
             // VisibleChanged fires on both show and hide, so this refresh runs each time.
-            App.settingsForm.GetCurrentFormat();
+            App.mainForm.GetCurrentFormat();
             // Setting Checked raises CheckedChanged when the value differs, which writes the flag
             // back and restarts the slideshow timer.
             checkBox1.Checked = App.howToUseSlideShow;

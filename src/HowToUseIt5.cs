@@ -38,12 +38,12 @@ namespace DatePaster {
         }
 
         public void ShowHereInfo() {
-            App.settingsForm.notifyIcon1.ShowBalloonTip(3000, "Date Writer", "Here is the icon.", ToolTipIcon.Info);
+            App.mainForm.notifyIcon1.ShowBalloonTip(3000, "Date Writer", "Here is the icon.", ToolTipIcon.Info);
         }
 
         private void HowToUseIt5_VisibleChanged(object sender, EventArgs e) {
             // Runs on hide as well as show; only the balloon needs Visible.
-            App.settingsForm.GetCurrentFormat();
+            App.mainForm.GetCurrentFormat();
             this.checkBox1.Checked = App.howToUseSlideShow;
             if (Visible) {
                 // The method is passed by name, so renaming ShowHereInfo requires changing this

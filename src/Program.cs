@@ -13,7 +13,7 @@ namespace DatePaster
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            App.settingsForm = new MainForm();
+            App.mainForm = new MainForm();
             App.Initialize();
             Application.Run();
         }

@@ -14,8 +14,8 @@ namespace GlobalHotkeyExampleForm
             // window has focus.
             if (m.Msg == WM_HOTKEY)
             {
-                string currentDate = App.settingsForm.Format2CurrentDate(App.settingsForm.GetCurrentFormat());
-                App.settingsForm.WriteText(currentDate);
+                string currentDate = App.mainForm.Format2CurrentDate(App.mainForm.GetCurrentFormat());
+                App.mainForm.WriteText(currentDate);
             }
 
             base.WndProc(ref m);

@@ -16,13 +16,13 @@ namespace DatePaster.Tests
             {
                 Ui.StartWith("firstRun", "False");
                 Ui.ClickMenu("Settings");
-                Ui.Find<ComboBox>(App.settingsForm.settingsForm, "comboBox1").SelectedItem = "K";
+                Ui.Find<ComboBox>(App.mainForm.settingsForm, "comboBox1").SelectedItem = "K";
 
                 Ui.Start();
                 Assert.True(Ui.IsRegistered('K'));
                 Assert.False(Ui.IsRegistered('D'));
                 Ui.ClickMenu("Settings");
-                Assert.Equal("K", Ui.Find<ComboBox>(App.settingsForm.settingsForm, "comboBox1").SelectedItem);
+                Assert.Equal("K", Ui.Find<ComboBox>(App.mainForm.settingsForm, "comboBox1").SelectedItem);
             });
         }
 
@@ -37,7 +37,7 @@ namespace DatePaster.Tests
 
                 Ui.Start();
                 Assert.False(App.howToUseIt0.Visible);
-                Assert.False(App.settingsForm.facebookLikeForm.Visible);
+                Assert.False(App.mainForm.facebookLikeForm.Visible);
             });
         }
 
@@ -69,7 +69,7 @@ namespace DatePaster.Tests
             {
                 Ui.StartWith("firstRun", "False");
                 Ui.ClickMenu("Like us");
-                Ui.Click(App.settingsForm.facebookLikeForm, "closer5");
+                Ui.Click(App.mainForm.facebookLikeForm, "closer5");
 
                 RegistryManager.SaveValue("lastLikeRemained", EightDaysAgo);
                 RegistryManager.SaveValue("lastShareRemained", EightDaysAgo);
@@ -80,7 +80,7 @@ namespace DatePaster.Tests
 
         static bool[] Prompts()
         {
-            MainForm main = App.settingsForm;
+            MainForm main = App.mainForm;
             return new[] { main.facebookLikeForm.Visible, main.facebookShareForm.Visible, main.licenseForm.Visible };
         }
     }

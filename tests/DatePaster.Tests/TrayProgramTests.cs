@@ -22,7 +22,7 @@ namespace DatePaster.Tests
                 Ui.StartWith();
                 Assert.Equal(Application.ExecutablePath, Ui.RunEntry());
                 Assert.True(Ui.IsRegistered('D'));
-                Assert.True(App.settingsForm.notifyIcon1.Visible);
+                Assert.True(App.mainForm.notifyIcon1.Visible);
             });
         }
 
@@ -43,12 +43,12 @@ namespace DatePaster.Tests
             {
                 Ui.StartWith("firstRun", "False");
                 Ui.ClickMenu("Date format");
-                ListBox formats = Ui.Find<ListBox>(App.settingsForm, "advancedListBox1");
+                ListBox formats = Ui.Find<ListBox>(App.mainForm, "advancedListBox1");
                 Assert.Equal(0, formats.SelectedIndex);
                 Assert.Equal(Today, formats.Items[0]);
                 formats.SelectedIndex = 1;
-                Ui.Click(App.settingsForm, "closer1");
-                Assert.False(App.settingsForm.Visible);
+                Ui.Click(App.mainForm, "closer1");
+                Assert.False(App.mainForm.Visible);
                 Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), Ui.TypeByHotkey());
                 Ui.ClickMenu("Date format");
                 Assert.Equal(1, formats.SelectedIndex);
@@ -62,7 +62,7 @@ namespace DatePaster.Tests
             {
                 Ui.StartWith("firstRun", "False");
                 Ui.ClickMenu("Settings");
-                SettingsForm settings = App.settingsForm.settingsForm;
+                SettingsForm settings = App.mainForm.settingsForm;
                 Ui.Find<ComboBox>(settings, "comboBox1").SelectedItem = "K";
                 Assert.Equal("K", App.hotKey);
                 Assert.True(Ui.IsRegistered('K'));
@@ -114,7 +114,7 @@ namespace DatePaster.Tests
             {
                 Ui.StartWith("firstRun", "False", "hotKey", "K");
                 Ui.ClickMenu("Date format");
-                Ui.Find<ListBox>(App.settingsForm, "advancedListBox1").SelectedIndex = 2;
+                Ui.Find<ListBox>(App.mainForm, "advancedListBox1").SelectedIndex = 2;
 
                 App.ShowHowToUse(2);
                 Assert.Equal("K", Ui.Find<JLabel>(App.howToUseIt2, "jLabel6").Text);
@@ -122,7 +122,7 @@ namespace DatePaster.Tests
                 Assert.Equal(DateTime.Now.ToString("MM-dd-yyyy"), Ui.Find<JLabel>(App.howToUseIt3, "textDate").Text);
 
                 bool balloon = false;
-                App.settingsForm.notifyIcon1.BalloonTipShown += (sender, e) => balloon = true;
+                App.mainForm.notifyIcon1.BalloonTipShown += (sender, e) => balloon = true;
                 App.ShowHowToUse(5);
                 Assert.False(Ui.PumpUntil(() => balloon, 1500));
                 Assert.True(Ui.PumpUntil(() => balloon, 1500));
@@ -148,7 +148,7 @@ namespace DatePaster.Tests
             Ui.Run(() =>
             {
                 Ui.StartWith("firstRun", "False");
-                MainForm main = App.settingsForm;
+                MainForm main = App.mainForm;
                 Ui.ClickMenu("About");
                 Assert.True(main.aboutForm.Visible);
                 Ui.Click(main.aboutForm, "closer5");
@@ -182,7 +182,7 @@ namespace DatePaster.Tests
             Ui.Run(() =>
             {
                 Ui.StartWith("firstRun", "False");
-                MainForm main = App.settingsForm;
+                MainForm main = App.mainForm;
                 foreach (string menuItem in new[] { "Like us", "Share", "Buy a license" })
                 {
                     foreach (string button in new[] { "closer4", "closer1" })

@@ -89,11 +89,11 @@ namespace DatePaster.Tests
             {
                 form.Hide();
             }
-            if (App.settingsForm != null)
+            if (App.mainForm != null)
             {
-                App.settingsForm.notifyIcon1.Visible = false;
+                App.mainForm.notifyIcon1.Visible = false;
             }
-            App.settingsForm = new MainForm();
+            App.mainForm = new MainForm();
             App.Initialize();
         }
 
@@ -124,7 +124,7 @@ namespace DatePaster.Tests
 
         public static void ClickMenu(string text)
         {
-            App.settingsForm.notifyIcon1.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(item => item.Text == text).PerformClick();
+            App.mainForm.notifyIcon1.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(item => item.Text == text).PerformClick();
         }
 
         /// <summary>
